@@ -1,0 +1,59 @@
+using System;
+using System.Windows;
+using System.Net;
+using System.IO;
+using System.Xml.Linq;
+using ArmoryBrowser.Entities;
+
+namespace ArmoryBrowser.Controllers
+{
+    /// <summary>
+    /// One shared instance serves the whole app. The private constructor keeps other code from
+    /// creating more.
+    /// </summary>
+    public class ArmoryController
+    {
+        private static ArmoryController _instance = new ArmoryController();
+        private Uri serverUri = new Uri("http://Armory.wow-europe.com");
+
+        private ArmoryController() 
+        { }
+
+        public static ArmoryController Instance
+        {
+            get { return _instance; }
+        }
+
+        public void GetCharacterPageAsync(string realmName, string characterName, Action<CharacterPage> dlg)
+        {
+            var b = new UriBuilder(serverUri);
+
+            b.Path = "character-sheet.xml";
+            // The realm and character names are put into the query string as given.
+            b.Query = String.Format("r={0}&cn={1}", realmName, characterName);
+
+            // Create the request
+            var req = (HttpWebRequest)WebRequest.Create(b.Uri);
+            req.Headers["User-Agent"] = "MSIE 7.0";
+
+            // Start the asynchronous reuqest, this will start the result handler function when it's done.
+            req.BeginGetResponse((result) => {
+
+                // This callback runs on a background thread, not the UI thread, so it must not
+                // touch screen objects directly.
+                var httpResp = (HttpWebResponse)req.EndGetResponse(result);
+                 
+                // The whole document is loaded before the stream is disposed, so the dispatched
+                // delegate uses only the parsed doc.
+                using (var stream = httpResp.GetResponseStream())
+                {
+                    // Parse response
+                    var doc = XDocument.Load(stream);
+
+                    // Dispatch the delegate to the UI thread
+                    Deployment.Current.Dispatcher.BeginInvoke(() => dlg(new CharacterPage(doc.Root)));
+                }
+            }, null);
+        }
+    }
+}

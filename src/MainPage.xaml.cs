@@ -1,0 +1,17 @@
+using System.Windows;
+using System.Windows.Controls;
+using Microsoft.Phone.Controls;
+using Microsoft.Phone.Shell;
+
+namespace ArmoryBrowser
+{
+  public partial class MainPage : PhoneApplicationPage
+  {
+    // Constructor
+    public MainPage()
+    {
+      // Loads the XAML layout; named elements stay null until this runs.
+      InitializeComponent();
+    }
+  }
+}
