@@ -21,6 +21,12 @@ namespace ArmoryBrowser
 
             XDocument document = LoadCharacter(args[0], args[1]);
             CharacterPage page = new CharacterPage(document.Root);
+
+            Character character = page.CharacterInfo.Character;
+            Console.WriteLine("{0} {1} {2} {3} {4}", character.Name, character.Level,
+                character.Race, character.Class, character.Realm);
+            foreach(Item item in page.CharacterInfo.CharacterTab.Items)
+                Console.WriteLine("{0} {1}", item.Slot, item.Name);
         }
 
         static XDocument LoadCharacter(String realmName, String characterName)
