@@ -13,5 +13,17 @@ namespace ArmoryBrowser
       // Loads the XAML layout; named elements stay null until this runs.
       InitializeComponent();
     }
+
+    private void AppbarCharacterSheet_Click(object sender, System.EventArgs e)
+    {
+      CharacterSheet.Visibility = Visibility.Visible;
+      Achievements.Visibility = Visibility.Collapsed;
+    }
+
+    private void AppbarAchievements_Click(object sender, System.EventArgs e)
+    {
+      CharacterSheet.Visibility = Visibility.Collapsed;
+      Achievements.Visibility = Visibility.Visible;
+    }
   }
 }
