@@ -29,12 +29,21 @@ namespace ArmoryBrowser
     private static void ImageUrlPropertyChanged(DependencyObject target, DependencyPropertyChangedEventArgs args)
     {
       var element = target as Image;
-      // The new value must be an absolute URI string, because the Uri constructor throws on a
-      // relative or null string.
+      // A null value clears the image; any other must be an absolute URI string, because the Uri
+      // constructor throws on a relative string.
+      if (args.NewValue == null)
+      {
+        element.Source = null;
+        return;
+      }
       var uri = new Uri((string) args.NewValue);
       var request = new System.Net.WebClient();
       request.OpenReadCompleted += (sender, e) =>
                                      {
+                                       // A failed download leaves the image unset, and one whose
+                                       // URL has since changed leaves the newer image in place.
+                                       if (e.Error != null || GetImageUrl(target) != (string) args.NewValue)
+                                         return;
                                        using (var stream = (e.Result))
                                        {
                                          // Only the first frame is shown, so animated GIFs appear

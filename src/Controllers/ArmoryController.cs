@@ -2,6 +2,7 @@ using System;
 using System.Windows;
 using System.Net;
 using System.IO;
+using System.Xml;
 using System.Xml.Linq;
 using ArmoryBrowser.Entities;
 
@@ -41,17 +42,24 @@ namespace ArmoryBrowser.Controllers
 
                 // This callback runs on a background thread, not the UI thread, so it must not
                 // touch screen objects directly.
-                var httpResp = (HttpWebResponse)req.EndGetResponse(result);
-                 
-                // The whole document is loaded before the stream is disposed, so the dispatched
-                // delegate uses only the parsed doc.
-                using (var stream = httpResp.GetResponseStream())
-                {
-                    // Parse response
-                    var doc = XDocument.Load(stream);
+                try {
+                    var httpResp = (HttpWebResponse)req.EndGetResponse(result);
+                     
+                    // The whole document is loaded before the stream is disposed, so the dispatched
+                    // delegate uses only the parsed doc.
+                    using (var stream = httpResp.GetResponseStream())
+                    {
+                        // Parse response
+                        var doc = XDocument.Load(stream);
 
-                    // Dispatch the delegate to the UI thread
-                    Deployment.Current.Dispatcher.BeginInvoke(() => dlg(new CharacterPage(doc.Root)));
+                        // Dispatch the delegate to the UI thread
+                        Deployment.Current.Dispatcher.BeginInvoke(() => dlg(new CharacterPage(doc.Root)));
+                    }
+                } catch (WebException) {
+                    // A failed request, an error status or a response that is not XML hands the delegate null.
+                    Deployment.Current.Dispatcher.BeginInvoke(() => dlg(null));
+                } catch (XmlException) {
+                    Deployment.Current.Dispatcher.BeginInvoke(() => dlg(null));
                 }
             }, null);
         }
