@@ -56,7 +56,8 @@ namespace ArmoryBrowser.Controllers
                         Deployment.Current.Dispatcher.BeginInvoke(() => dlg(new CharacterPage(doc.Root)));
                     }
                 } catch (WebException) {
-                    // A failed request, an error status or a response that is not XML hands the delegate null.
+                    // A failed request, an error status or a response that is not XML hands the
+                    // delegate null.
                     Deployment.Current.Dispatcher.BeginInvoke(() => dlg(null));
                 } catch (XmlException) {
                     Deployment.Current.Dispatcher.BeginInvoke(() => dlg(null));
