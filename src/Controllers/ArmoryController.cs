@@ -27,23 +27,23 @@ namespace ArmoryBrowser.Controllers
 
         public void GetCharacterPageAsync(string realmName, string characterName, Action<CharacterPage> dlg)
         {
-            var b = new UriBuilder(serverUri);
+            var builder = new UriBuilder(serverUri);
 
-            b.Path = "character-sheet.xml";
+            builder.Path = "character-sheet.xml";
             // The realm and character names are put into the query string as given.
-            b.Query = String.Format("r={0}&cn={1}", realmName, characterName);
+            builder.Query = String.Format("r={0}&cn={1}", realmName, characterName);
 
             // Create the request
-            var req = (HttpWebRequest)WebRequest.Create(b.Uri);
+            var req = (HttpWebRequest)WebRequest.Create(builder.Uri);
             req.Headers["User-Agent"] = "MSIE 7.0";
 
-            // Start the asynchronous reuqest, this will start the result handler function when it's done.
+            // Start the asynchronous request, this will start the result handler function when it's done.
             req.BeginGetResponse((result) => {
 
                 // This callback runs on a background thread, not the UI thread, so it must not
                 // touch screen objects directly.
                 try {
-                    var httpResp = (HttpWebResponse)req.EndGetResponse(result);
+                    var httpResp = req.EndGetResponse(result);
                      
                     // The whole document is loaded before the stream is disposed, so the dispatched
                     // delegate uses only the parsed doc.

@@ -92,10 +92,9 @@ namespace ArmoryBrowser.ViewModels
             get { return _page; }
             set
             {
-                // The casts force a reference comparison, bypassing any == overload on
-                // CharacterPage, so a new instance with equal contents still raises the
-                // notification, while reassigning the same instance does not.
-                if ((object)_page != (object)value) {
+                // CharacterPage compares by reference, so a new instance with equal contents
+                // still raises the notification, while reassigning the same instance does not.
+                if (_page != value) {
                     _page = value;
                     OnPropertyChanged("Page");
                 }
