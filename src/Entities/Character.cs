@@ -172,25 +172,23 @@ namespace ArmoryBrowser.Entities
         {
             get
             {
-                int l = int.Parse(this.Level);
+                int level = int.Parse(this.Level);
                 string location = string.Empty;
                 // 80 is tested first. Levels 70 to 79 use "wow-70", and every other level,
                 // including above 80, uses "wow".
-                if (l == 80) 
+                if (level == 80) 
                     location = "wow-80";
-                else if (l >= 70 && l < 80) 
+                else if (level >= 70 && level < 80) 
                     location = "wow-70";
                 else 
                     location = "wow";
 
                 // The id strings are inserted unchanged. For example, level 75 with gender 1, race
                 // 4 and class 11 gives .../portraits/wow-70/1-4-11.gif.
-                string url = string.Format(
+                return string.Format(
                     "http://armory.wow-europe.com/_images/portraits/{0}/{1}-{2}-{3}.gif",
                     location,
                     this.GenderId, this.RaceId, this.ClassId);
-
-                return url;
             }
         }
 
