@@ -37,27 +37,27 @@ namespace ArmoryBrowser
         return;
       }
       var uri = new Uri((string) args.NewValue);
-      var request = new System.Net.WebClient();
-      request.OpenReadCompleted += (sender, e) =>
+      var client = new System.Net.WebClient();
+      client.OpenReadCompleted += (sender, e) =>
                                      {
                                        // A failed download leaves the image unset, and one whose
                                        // URL has since changed leaves the newer image in place.
                                        if (e.Error != null || GetImageUrl(target) != (string) args.NewValue)
                                          return;
-                                       using (var stream = (e.Result))
+                                       using (var stream = e.Result)
                                        {
                                          // Only the first frame is shown, so animated GIFs appear
                                          // still. That frame's image stream is handed to
                                          // BitmapImage.
                                          var gif = GIFDecoder.Decode(stream);
 
-                                         var tempElement = new BitmapImage();
-                                         tempElement.SetSource(gif.Frames[0].Image.GetStream());
-                                         element.Source = tempElement;
+                                         var bitmap = new BitmapImage();
+                                         bitmap.SetSource(gif.Frames[0].Image.GetStream());
+                                         element.Source = bitmap;
                                        }
                                      };
       // Each change of ImageUrl starts a new download.
-      request.OpenReadAsync(uri);
+      client.OpenReadAsync(uri);
     }
   }
 }

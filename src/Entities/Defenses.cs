@@ -9,7 +9,7 @@ namespace ArmoryBrowser.Entities
     public class Defenses
     {
 
-        private Armor ArmorField;
+        private Armor armorField;
 
         private Defense defenseField;
 
@@ -25,11 +25,11 @@ namespace ArmoryBrowser.Entities
         {
             get
             {
-                return ArmorField;
+                return armorField;
             }
             set
             {
-                ArmorField = value;
+                armorField = value;
             }
         }
 
